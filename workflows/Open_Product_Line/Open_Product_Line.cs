@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace VM_ColumnOpertaions06_Copy_Paste_operation_from_Source_to_Target_Variant
+{
+    public class Open_Product_Line : Activity
+    {
+    }
+}
